@@ -166,7 +166,7 @@ namespace Gocartlogger
         {
             return NetworkInterface.GetAllNetworkInterfaces()
                 .Select(nic => nic.GetPhysicalAddress().ToString())
-                .FirstOrDefault();
+                .FirstOrDefault(address => address != "");
         }
 
         private void InputSerial(string filename)
@@ -308,7 +308,7 @@ namespace Gocartlogger
         private string getTodaysFileName()
         {
             DateTime now = DateTime.Now;
-            return "logs\\training" + now.Day.ToString() + "-" + now.Month.ToString() + "-" + now.Year.ToString() + ".txt";
+            return Path.Combine("logs", "training" + now.Day.ToString() + "-" + now.Month.ToString() + "-" + now.Year.ToString() + ".txt");
         }
 
         private void txtSearch_TextChanged(object sender, EventArgs e)
