@@ -191,7 +191,7 @@ namespace Gocartlogger
             // 
             // FormNewUser
             // 
-            this.AcceptButton = this.btnDelete;
+            this.AcceptButton = this.btnSave;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.btnCancel;
