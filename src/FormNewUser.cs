@@ -6,7 +6,6 @@ namespace Gocartlogger
     public partial class FormNewUser : Form
     {
         private Form1.User user;
-        private bool editing;
 
         public FormNewUser()
         {
@@ -15,14 +14,12 @@ namespace Gocartlogger
 
         public void StartNewUser()
         {
-            editing = false;
             Text = "Ny bruker";
             btnDelete.Visible = false;
         }
 
         public void StartEditUser(Form1.User user)
         {
-            editing = true;
             this.user = user;
             Text = "Endre bruker";
             btnSave.Enabled = user != null;
@@ -52,9 +49,9 @@ namespace Gocartlogger
             newUser.Class = txtClass.Text;
             newUser.StartNumber = txtStartNumber.Text;
             newUser.Club = txtClub.Text;
-            if (editing)
+            if (user != null)
                 newUser.ID = user.ID;
-            Form1.form1.SaveUser(newUser, editing);
+            Form1.form1.SaveUser(newUser, user != null);
         }
 
         private void btnDelete_Click(object sender, EventArgs e)
