@@ -103,7 +103,8 @@ namespace Gocartlogger
             {
                 users.Add(ImportUser(line));
             }
-            users.RemoveAt(0);
+            if (users.Count > 0)
+                users.RemoveAt(0);
             reader.Close();
             return users;
         }
@@ -112,6 +113,7 @@ namespace Gocartlogger
         {
             User user = new User();
             string[] parts = line.Split(',');
+            Array.Resize(ref parts, Math.Max(parts.Length, 9));
             user.Name = parts[0];
             user.Surname = parts[1];
             user.BirthDate = parts[2];
@@ -469,6 +471,10 @@ namespace Gocartlogger
             else if (d == DialogResult.Abort)
             {
                 Close();
+            }
+            else
+            {
+                this.Show();
             }
         }
 

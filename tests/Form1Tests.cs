@@ -215,6 +215,10 @@ namespace Gocartlogger.Tests
                 Assert.Equal(2, ui.Seen.Count(s => s == "preChecklist"));
                 Assert.True(form.Visible);
 
+                ui.On<TerminationForm>(f => f.Close());
+                Click(form, "btnQuitTraining");
+                Assert.True(form.Visible);
+
                 ui.On<TerminationForm>(f => Click(f, "btnExit"));
                 Click(form, "btnQuitTraining");
                 Assert.True(form.IsDisposed);
