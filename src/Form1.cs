@@ -35,8 +35,8 @@ namespace Gocartlogger
             {
 
                 listBoxUsers.Enabled = false;
-                appentTextToQuickLog("Kan ikke sjekke inn brukere ");
-                appentTextToQuickLog("Kontakt support@vendor.example for serial ");
+                appendTextToQuickLog("Kan ikke sjekke inn brukere ");
+                appendTextToQuickLog("Kontakt support@vendor.example for serial ");
 
             }
             form1 = this;
@@ -193,7 +193,7 @@ namespace Gocartlogger
             if (preChecklist.ShowDialog(this) == DialogResult.OK)
             {
                 appendTextToDailyLogFile(preChecklist.checkListText);
-                appentTextToQuickLog(DateTime.Now.ToString() + " Sjekkliste tatt av: " + preChecklist.txtResponsible.Text);
+                appendTextToQuickLog(DateTime.Now.ToString() + " Sjekkliste tatt av: " + preChecklist.txtResponsible.Text);
                 lblResponsibleValue.Text = preChecklist.txtResponsible.Text;
                 preChecklist.Close();
             }
@@ -376,15 +376,15 @@ namespace Gocartlogger
             }
             else
             { txt += "Førerlisens:" + u.DriverLicence + " Ledsagerlisens:" + u.TrainerLicence + " Vognlisens:" + u.WagonLicence + " Klasse:" + u.Class + " Start nummer:" + u.StartNumber + " Klubb:" + u.Club; }
-            appentTextToQuickLog(DateTime.Now.ToString() + " " + u.Name + " " + u.Surname + " logget inn");
+            appendTextToQuickLog(DateTime.Now.ToString() + " " + u.Name + " " + u.Surname + " logget inn");
             appendTextToDailyLogFile(txt);
             counter++;
             lblCounterValue.Text = counter.ToString();
         }
 
-        private void appentTextToQuickLog(string v)
+        private void appendTextToQuickLog(string text)
         {
-            txtLogView.Text = v + Environment.NewLine + txtLogView.Text;
+            txtLogView.Text = text + Environment.NewLine + txtLogView.Text;
             if (txtLogView.Lines.Count() > 10)
             {
                 txtLogView.Text = txtLogView.Text.Remove(txtLogView.Text.LastIndexOf(Environment.NewLine));
@@ -402,7 +402,7 @@ namespace Gocartlogger
             {
                 lblResponsibleValue.Text = inputForm.textBox1.Text;
                 appendTextToDailyLogFile(DateTime.Now.ToString() + "  Ny ansvarlig for trening er nå: " + inputForm.textBox1.Text);
-                appentTextToQuickLog(DateTime.Now.ToString() + " Ny ansvarlig:" + inputForm.textBox1.Text);
+                appendTextToQuickLog(DateTime.Now.ToString() + " Ny ansvarlig:" + inputForm.textBox1.Text);
                 inputForm.Close();
             }
             else
